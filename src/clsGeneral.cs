@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using System.Data;
+using System.Windows.Forms;
+
+namespace WebRank
+{
+    public class clsGeneral
+    {
+        public static bool IsOpened(string strForm)
+        {
+            bool boolFlag = false;
+            foreach (Form myForm in Application.OpenForms)
+            {
+                if (myForm.Name.ToLower() == strForm.ToLower())
+                {
+                    boolFlag = true;
+                    myForm.Focus();
+                    break;
+                }
+
+            }
+            return boolFlag;
+        }
+
+        public static void CloseAllForms(string strForm)
+        {
+            Form[] openForms = new Form[Application.OpenForms.Count];
+            Application.OpenForms.CopyTo(openForms, 0);
+            foreach (Form myForm in openForms)
+            {
+                if (myForm.Name.ToLower() != strForm )
+                {
+                    myForm.Close();                   
+                }
+
+            }
+        }
+
+        public static DataTable GetGoogleDomains()
+        {
+            Database db = DatabaseFactory.CreateDatabase();
+            System.Data.Common.DbCommand cmd = db.GetSqlStringCommand("SELECT  strDomain FROM tblGoogleDomains order by strDomain");
+            return db.ExecuteDataSet(cmd).Tables[0];
+
+        }
+        public static string ReplaceSpecialCharacter(string strValue)
+        {
+            return strValue.Replace("'", "''");
+        }
+
+    }
+}
