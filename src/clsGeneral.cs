@@ -27,7 +27,7 @@ namespace WebRank
         public static void CloseAllForms(string strForm)
         {
             Form[] openForms = new Form[Application.OpenForms.Count];
-            Application.OpenForms.CopyTo(openForms, 0);
+            ((System.Collections.ICollection)Application.OpenForms).CopyTo(openForms, 0);
             foreach (Form myForm in openForms)
             {
                 if (myForm.Name.ToLower() != strForm )

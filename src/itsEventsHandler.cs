@@ -63,7 +63,7 @@ namespace WebRank
             cbfooter.SetFontAndSize(helv, 9);
             cbfooter.SetTextMatrix(document.Left, textBase);
             cbfooter.ShowText(text);
-            cbfooter.SetColorFill(BaseColor.BLUE);
+            cbfooter.SetColorFill(BaseColor.Blue);
             cbfooter.ShowText("www.solridex.com");
             cbfooter.EndText();
             // The total template is placed 9 units right of the text start. It is null unless
