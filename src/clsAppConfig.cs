@@ -6,7 +6,7 @@
 namespace WebRank
 {
     /// <summary>
-    /// SearchEngineIcon and ReportPDF end in a backslash, so a file name can be appended to them
+    /// SearchEngineIcon and ReportPDF end in a path separator, so a file name can be appended to them
     /// directly.
     /// </summary>
     public class clsAppConfig
@@ -14,22 +14,22 @@ namespace WebRank
         // Contains the Folder Structure
 
         // Path to Search Engine Icons
-        public static string SearchEngineIcon = System.Windows.Forms.Application.StartupPath + "\\searchengine_icons\\";
+        public static string SearchEngineIcon = System.Windows.Forms.Application.StartupPath + "/searchengine_icons/";
         //Path to No Image Icon
-        public static string NoImageIcon = System.Windows.Forms.Application.StartupPath + "\\images\\noimage.png";
+        public static string NoImageIcon = System.Windows.Forms.Application.StartupPath + "/images/noimage.png";
         //Path to Up Arrow Icons
-        public static string UpIcon = System.Windows.Forms.Application.StartupPath + "\\images\\up.png";
+        public static string UpIcon = System.Windows.Forms.Application.StartupPath + "/images/up.png";
         //Path to Down Arrow Icons
-        public static string DownIcon = System.Windows.Forms.Application.StartupPath + "\\images\\down.png";
+        public static string DownIcon = System.Windows.Forms.Application.StartupPath + "/images/down.png";
         //Path to PDF Icons
-        public static string pdfIcon = System.Windows.Forms.Application.StartupPath + "\\images\\pdf.png";
+        public static string pdfIcon = System.Windows.Forms.Application.StartupPath + "/images/pdf.png";
 
         //Path To PDF
-        public static string ReportPDF = System.Windows.Forms.Application.StartupPath + "\\Report\\";
+        public static string ReportPDF = System.Windows.Forms.Application.StartupPath + "/Report/";
         //Report Header Image
-        public static string ReportHeaderImage = System.Windows.Forms.Application.StartupPath + "\\images\\curve-top.gif";
+        public static string ReportHeaderImage = System.Windows.Forms.Application.StartupPath + "/images/curve-top.gif";
         //Report Footer Image
-        public static string ReportFooterImage = System.Windows.Forms.Application.StartupPath + "\\images\\curve-bot.gif";
+        public static string ReportFooterImage = System.Windows.Forms.Application.StartupPath + "/images/curve-bot.gif";
 
         public clsAppConfig()
         {

@@ -20,9 +20,9 @@ namespace WebRank
 
         public static void GenerateThumb(string ImagePath, int Width, int Height)
         {
-            // For example, pics\logo.png gives pics\logo_thumb.png. If that thumb already exists,
+            // For example, pics/logo.png gives pics/logo_thumb.png. If that thumb already exists,
             // File.Copy throws and nothing is resized.
-            string NewImagePath = Path.GetDirectoryName(ImagePath) + @"\" + GetThumImageName(ImagePath);
+            string NewImagePath = Path.GetDirectoryName(ImagePath) + "/" + GetThumImageName(ImagePath);
 
             //Generate Thumb.
             File.Copy(ImagePath, NewImagePath);
@@ -96,7 +96,7 @@ namespace WebRank
             }
 
 
-            string filepath = Path.GetDirectoryName(ImagePath) + @"\"; ;
+            string filepath = Path.GetDirectoryName(ImagePath) + "/"; ;
             // New random names are drawn until one is free, so saving never overwrites another
             // file.
             string temp = Path.GetRandomFileName();
