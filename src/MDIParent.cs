@@ -240,6 +240,10 @@ namespace WebRank
             try
             {
                 stripStatus.Text = strStatus;
+                if (strStatus.ToLower() == "running")
+                {
+                    SetControlPropertyValue(progressRank, "Visible", true);
+                }
                 if (strStatus.ToLower() == "stopped")
                 {
                     SetControlPropertyValue(progressRank, "Visible", false);
