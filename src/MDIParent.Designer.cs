@@ -190,7 +190,6 @@ namespace WebRank
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoSize = true;
             this.ClientSize = new System.Drawing.Size(1055, 712);
             this.Color1 = System.Drawing.Color.LightSteelBlue;
             this.ColorAngle = 90F;

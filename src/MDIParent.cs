@@ -127,7 +127,7 @@ namespace WebRank
                 objHome.BindSearchEngineSelection();
                 objHome.BindKeywords(objHome.ProjectID);
                 objHome.FetchPreferences();
-                objHome.Focus();
+                objHome.Activate();
             }
 
         }
@@ -145,7 +145,7 @@ namespace WebRank
             else
             {
                 objProject.MdiParent = this;
-                objProject.Focus();
+                objProject.Activate();
             }
         }
         private void frmProjectKeywords_Click(object sender, EventArgs e)

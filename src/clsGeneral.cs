@@ -16,7 +16,7 @@ namespace WebRank
                 if (myForm.Name.ToLower() == strForm.ToLower())
                 {
                     boolFlag = true;
-                    myForm.Focus();
+                    myForm.Activate();
                     break;
                 }
 
