@@ -6,9 +6,13 @@ here=$(cd "$(dirname "$0")" && pwd)
 source "$here/setup.sh" webrank_test fresh
 cd "$here"
 dotnet build -v q -nologo tests/WebRank.Tests/WebRank.Tests.csproj
-runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+# The runner is copied beside the tests so that Application.StartupPath, which clsAppConfig builds
+# its folders on, is the test build's folder, as it is the exe's folder in the program.
+out=tests/WebRank.Tests/bin/Debug/net48
+cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.* "$out/"
+mkdir -p "$out/searchengine_icons"
 set +e
-xvfb-run -a mono "$runner" tests/WebRank.Tests/bin/Debug/net48/WebRank.Tests.dll 2>&1 | tee /tmp/webrank-tests.log
+xvfb-run -a mono "$out/xunit.console.exe" "$out/WebRank.Tests.dll" 2>&1 | tee /tmp/webrank-tests.log
 rc=${PIPESTATUS[0]}
 set -e
 summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' /tmp/webrank-tests.log | tail -1)

@@ -14,12 +14,6 @@ namespace WebRank.Tests
         [Fact]
         public void ScreenSavesAResizedIconListsByIdsKeepsTheIconOnEditAndDeletes()
         {
-            // Under the test runner Application.StartupPath is the runner's folder, so the icon
-            // paths are pointed at a scratch folder and at this build's images.
-            string strIconFolder = clsAppConfig.SearchEngineIcon, strNoImage = clsAppConfig.NoImageIcon;
-            clsAppConfig.SearchEngineIcon = Path.Combine(Path.GetTempPath(), "screentest_icons") + "/";
-            clsAppConfig.NoImageIcon = AppDomain.CurrentDomain.BaseDirectory + "/images/noimage.png";
-            Directory.CreateDirectory(clsAppConfig.SearchEngineIcon);
             string strChosen = Path.Combine(Path.GetTempPath(), "screentest_icon.png");
             string strStored = clsAppConfig.SearchEngineIcon + "screentest_icon.png";
             using (Bitmap bmp = new Bitmap(64, 32))
@@ -70,9 +64,7 @@ namespace WebRank.Tests
             finally
             {
                 File.Delete(strChosen);
-                Directory.Delete(clsAppConfig.SearchEngineIcon, true);
-                clsAppConfig.SearchEngineIcon = strIconFolder;
-                clsAppConfig.NoImageIcon = strNoImage;
+                File.Delete(strStored);
             }
         }
 
