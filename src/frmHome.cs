@@ -60,7 +60,7 @@ namespace WebRank
                     //Set selected Project ID whenever we refresh project list
                     if (ProjectID > 0)
                     {
-                        cboProject.SelectedValue = ProjectID.ToString();
+                        cboProject.SelectedValue = ProjectID;
                     }
                 }
             }

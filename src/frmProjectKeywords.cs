@@ -143,7 +143,7 @@ namespace WebRank
             {
                 this.gbAddKeyword.Visible   = true;
                 this.txtKeyword.Text        = Convert.ToString(dt.Rows[0]["strKeyword"]);
-                this.cboProject.SelectedValue   = Convert.ToString(dt.Rows[0]["intProjectID"]);
+                this.cboProject.SelectedValue   = dt.Rows[0]["intProjectID"];
                 this.txtKeyword.Focus();
             }
         }

@@ -139,6 +139,12 @@ namespace WebRank.Tests
                     Screen.Get<ComboBox>(objForm, "cboProject").SelectedValue = intProject;
                     DataGridView dgv = Screen.Get<DataGridView>(objForm, "dgvProjectKeyword");
                     Assert.Equal(2, dgv.Rows.Count);
+                    Screen.Click(objForm, "dgvProjectKeyword_CellClick", DialogResult.OK, new DataGridViewCellEventArgs(dgv.Columns["Edit"].Index, 0));
+                    TextBox txtKeyword = Screen.Get<TextBox>(objForm, "txtKeyword");
+                    Assert.Equal("one", txtKeyword.Text);
+                    txtKeyword.Text = "four";
+                    Assert.Equal(new[] { clsMessage.RecordSavedSuccess }, Screen.Click(objForm, "btnSave_Click"));
+                    Assert.Equal(new[] { "four", "three" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Keyword"].Value).OrderBy(k => k).ToArray());
                     Assert.Equal(new[] { "Please select a Keyword" }, Screen.Click(objForm, "btnDeleteAll_Click"));
                     Screen.Click(objForm, "btnSelectAll_Click");
                     Assert.Equal(new[] { "Selected Keywords have been deleted successfully" }, Screen.Click(objForm, "btnDeleteAll_Click"));
