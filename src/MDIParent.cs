@@ -297,7 +297,7 @@ namespace WebRank
         private void objHelp_Click(object sender, EventArgs e)
         {
             string helpfilePath = "http://www.rankchecker.example/se-rank-checker.php";
-            System.Diagnostics.Process.Start(helpfilePath);
+            clsGeneral.OpenWithShell(helpfilePath);
         }
 
         private void frmAboutUs_Click(object sender, EventArgs e)

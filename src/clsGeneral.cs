@@ -45,6 +45,17 @@ namespace WebRank
             return db.ExecuteDataSet(cmd).Tables[0];
 
         }
+        /// <summary>
+        /// Hands an address or a file to the desktop, as Process.Start does on Windows. Mono's
+        /// Process.Start no longer passes them to xdg-open, so on Linux xdg-open is called itself.
+        /// </summary>
+        public static void OpenWithShell(string strTarget)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "\"" + strTarget + "\"");
+            else
+                System.Diagnostics.Process.Start(strTarget);
+        }
         public static string ReplaceSpecialCharacter(string strValue)
         {
             return strValue.Replace("'", "''");

@@ -398,7 +398,7 @@ namespace WebRank
         //Click to open sample CSV file
         private void lbtnSamplecsv_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start(clsAppConfig.ReportPDF + "keywords.csv");
+            clsGeneral.OpenWithShell(clsAppConfig.ReportPDF + "keywords.csv");
         }
 
         //Select All checkboxes

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Xunit;
@@ -38,6 +40,41 @@ namespace WebRank.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != objLogin).ToList())
                         f.Dispose();
                 }
+            }
+        }
+    }
+
+    public class HelpTests
+    {
+        [Fact]
+        public void HelpAndTheSampleCsvAreHandedToTheDesktop()
+        {
+            // A stand-in xdg-open first on PATH records what the program hands to the desktop.
+            string strDir = Path.Combine(Path.GetTempPath(), "webrank_desktop");
+            string strLog = Path.Combine(strDir, "opened.txt");
+            Directory.CreateDirectory(strDir);
+            File.WriteAllText(Path.Combine(strDir, "xdg-open"), "#!/bin/sh\necho \"$1\" >> " + strLog + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(strDir, "xdg-open")).WaitForExit();
+            string strPath = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", strDir + ":" + strPath);
+            try
+            {
+                using (MDIParent objMain = new MDIParent())
+                {
+                    objMain.Show();
+                    Screen.Click(objMain, "objHelp_Click");
+                    Screen.Click(Application.OpenForms["frmProjectKeywords"], "lbtnSamplecsv_LinkClicked", DialogResult.OK, new LinkLabelLinkClickedEventArgs(null));
+                }
+                for (int i = 0; i < 100 && (!File.Exists(strLog) || File.ReadAllLines(strLog).Length < 2); i++)
+                    Thread.Sleep(50);
+                Assert.Equal(new[] { clsAppConfig.ReportPDF + "keywords.csv", "http://www.rankchecker.example/se-rank-checker.php" },
+                             File.ReadAllLines(strLog).OrderBy(s => s, StringComparer.Ordinal).ToArray());
+                Assert.True(File.Exists(clsAppConfig.ReportPDF + "keywords.csv"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", strPath);
+                Directory.Delete(strDir, true);
             }
         }
     }
