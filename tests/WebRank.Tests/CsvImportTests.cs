@@ -47,6 +47,7 @@ namespace WebRank.Tests
                 using (frmProjectKeywords objForm = new frmProjectKeywords())
                 {
                     Screen.Get<ComboBox>(objForm, "cboProject").SelectedValue = intProject;
+                    Assert.Equal(new[] { "Select a CSV file to load first!" }, Screen.Click(objForm, "btnImportCSV_Click"));
                     Screen.Get<TextBox>(objForm, "txtFiletoImport").Text = strFile;
                     Assert.Equal(new[] { "Keywords web rank already exists." }, Screen.Click(objForm, "btnImportCSV_Click"));
                 }
