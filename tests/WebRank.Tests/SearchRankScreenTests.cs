@@ -3,8 +3,6 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -21,12 +19,8 @@ namespace WebRank.Tests
                 "http://first.test/ | A | blue widget blue widget blue widget",
                 "http://second.test/ | B | blue widget blue widget",
                 "https://www.example.com/widgets | C | blue widget" });
-            TcpListener objFree = new TcpListener(IPAddress.Loopback, 0);
-            objFree.Start();
-            int intPort = ((IPEndPoint)objFree.LocalEndpoint).Port;
-            objFree.Stop();
-            SearchServer.ResultServer objServer = new SearchServer.ResultServer(intPort, strData);
-            objServer.Start();
+            int intPort;
+            SearchServer.ResultServer objServer = SearchRankTests.StartServer(strData, out intPort);
 
             new clsPreference { PageSize = 2, MaxPagestoSearch = 3, DelaybetweenRequest = 0 }.PreferenceAddEdit();
             new clsProject { ProjectName = "Widgets", DomainName = "example.com" }.ProjectAddEdit();

@@ -25,12 +25,8 @@ namespace WebRank.Tests
                 "http://fourth.test/ | W | blue widget blue",
                 "http://late.example.org/ | W | blue widget",
                 "http://other.test/ | W | red widget red widget red widget" });
-            TcpListener objFree = new TcpListener(IPAddress.Loopback, 0);
-            objFree.Start();
-            int intPort = ((IPEndPoint)objFree.LocalEndpoint).Port;
-            objFree.Stop();
-            SearchServer.ResultServer objServer = new SearchServer.ResultServer(intPort, strData);
-            objServer.Start();
+            int intPort;
+            SearchServer.ResultServer objServer = StartServer(strData, out intPort);
             try
             {
                 Parser<GoogleParser> objParser = new Parser<GoogleParser>("http://127.0.0.1:" + intPort + "/search?hl=en&q=", 2, 0, 2);
@@ -43,6 +39,18 @@ namespace WebRank.Tests
                 objServer.Stop();
                 File.Delete(strData);
             }
+        }
+
+        /// <summary>Starts the stand-in search server on a free port with the given pages.</summary>
+        internal static SearchServer.ResultServer StartServer(string strData, out int intPort)
+        {
+            TcpListener objFree = new TcpListener(IPAddress.Loopback, 0);
+            objFree.Start();
+            intPort = ((IPEndPoint)objFree.LocalEndpoint).Port;
+            objFree.Stop();
+            SearchServer.ResultServer objServer = new SearchServer.ResultServer(intPort, strData);
+            objServer.Start();
+            return objServer;
         }
 
         [Fact]
