@@ -406,7 +406,7 @@ namespace WebRank
         {
             for (int i = 0; i < dgvProjectKeyword.Rows.Count; i++)
             {
-                dgvProjectKeyword.Rows[i].Cells[0].Value = 1;
+                dgvProjectKeyword.Rows[i].Cells[0].Value = true;
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -183,7 +184,16 @@ namespace WebRank.Tests
                     Assert.Equal(new[] { clsMessage.RecordSavedSuccess }, Screen.Click(objForm, "btnSave_Click"));
                     Assert.Equal(new[] { "four", "three" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Keyword"].Value).OrderBy(k => k).ToArray());
                     Assert.Equal(new[] { "Please select a Keyword" }, Screen.Click(objForm, "btnDeleteAll_Click"));
+                    txtKeyword.Text = "five";
+                    Assert.Equal(new[] { clsMessage.RecordSavedSuccess }, Screen.Click(objForm, "btnSave_Click"));
+                    string strTicked = Screen.Tick(dgv, 1, "Keyword");
+                    Assert.Equal(new[] { "Selected Keywords have been deleted successfully" }, Screen.Click(objForm, "btnDeleteAll_Click"));
+                    Assert.Equal(2, dgv.Rows.Count);
+                    Assert.DoesNotContain(strTicked, dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Keyword"].Value));
+                    Rectangle rctBox = dgv.GetCellDisplayRectangle(0, 1, false);
+                    Color[] clrUnticked = Screen.Pixels(dgv, rctBox);
                     Screen.Click(objForm, "btnSelectAll_Click");
+                    Assert.NotEqual(clrUnticked, Screen.Pixels(dgv, rctBox));
                     Assert.Equal(new[] { "Selected Keywords have been deleted successfully" }, Screen.Click(objForm, "btnDeleteAll_Click"));
                     Assert.Equal(0, dgv.Rows.Count);
                 }

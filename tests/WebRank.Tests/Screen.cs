@@ -5,6 +5,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -49,6 +50,30 @@ namespace WebRank.Tests
                 timer.Dispose();
             }
             return shown;
+        }
+
+        /// <summary>Ticks a row's check box as a click on it does and returns the row's text in
+        /// <paramref name="column"/>.</summary>
+        public static string Tick(DataGridView dgv, int row, string column)
+        {
+            dgv.CurrentCell = dgv.Rows[row].Cells[0];
+            typeof(DataGridViewCheckBoxCell).GetMethod("OnContentClick", Members).Invoke(dgv.CurrentCell, new object[] { new DataGridViewCellEventArgs(0, row) });
+            dgv.EndEdit();
+            return (string)dgv.Rows[row].Cells[column].Value;
+        }
+
+        /// <summary>The colours of the pixels within <paramref name="area"/> of the control, drawn as on screen.</summary>
+        public static Color[] Pixels(Control control, Rectangle area)
+        {
+            using (Bitmap bmp = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bmp, new Rectangle(Point.Empty, control.Size));
+                List<Color> colors = new List<Color>();
+                for (int x = area.Left; x < area.Right; x++)
+                    for (int y = area.Top; y < area.Bottom; y++)
+                        colors.Add(bmp.GetPixel(x, y));
+                return colors.ToArray();
+            }
         }
 
         static IEnumerable<Form> OpenForms()

@@ -36,7 +36,9 @@ namespace WebRank.Tests
                 objMain.Show();
                 frmHome objHome = (frmHome)Application.OpenForms["frmHome"];
                 Screen.Get<ComboBox>(objHome, "cboProject").SelectedValue = intProject;
-                Assert.Equal(2, Screen.Get<DataGridView>(objHome, "dgvKeyword").Rows.Count);
+                DataGridView dgvKeyword = Screen.Get<DataGridView>(objHome, "dgvKeyword");
+                Assert.Equal(2, dgvKeyword.Rows.Count);
+                Assert.Contains(Screen.Pixels(dgvKeyword, dgvKeyword.GetRowDisplayRectangle(1, false)), c => c.GetBrightness() < 0.5f);
                 Assert.Empty(Screen.Click(objHome, "btnFetchResult_Click"));
                 Assert.True(Screen.Get<ProgressBar>(objMain, "progressRank").Visible);
 
