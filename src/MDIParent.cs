@@ -114,6 +114,8 @@ namespace WebRank
 
                 objHome = new frmHome();
                 objHome.MdiParent = this;
+                objHome.ShowProgress += new frmHome.Progress(objHome_ShowProgress);
+                objHome.ShowStatus += new frmHome.Status(objHome_ShowStatus);
                 objHome.BindProjects();
                 objHome.BindSearchEngines();
                 objHome.FetchPreferences();

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Reflection;
 
@@ -136,6 +137,8 @@ namespace WebRank
             if (this.SelectedIds == string.Empty)
             {
                 MessageBox.Show("Please select a Search Engine.", "Select Search Engine", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                // Undo what Start set: the buttons, the status and IsRunning.
+                btnStop_Click(null, null);
                 return;
             }
             this.SelectedIds = this.SelectedIds.TrimEnd(',');
@@ -177,32 +180,38 @@ namespace WebRank
             while (bNextRecord)
             {
                 bNextRecord = false;
-                foreach (DataGridViewRow itmSearch in dgvSearchResult.Rows)
+                // This runs on its own thread: the grid, the label and the main window's status
+                // are read and written on the window's thread, through OnUIThread.
+                DataGridViewRow[] arrRows = (DataGridViewRow[])OnUIThread(() => dgvSearchResult.Rows.Cast<DataGridViewRow>().ToArray());
+                foreach (DataGridViewRow itmSearch in arrRows)
                 {
-                    if (CurrentIndex == Convert.ToInt32(itmSearch.Cells["index"].Value))
+                    if (CurrentIndex == Convert.ToInt32(OnUIThread(() => itmSearch.Cells["index"].Value)))
                     {
-                        SEParser.Parser<SEParser.GoogleParser> objparser = new SEParser.Parser<SEParser.GoogleParser>(Convert.ToString(itmSearch.Cells["SearchEngineUrl"].Value) + Convert.ToString(itmSearch.Cells["Querystring"].Value), this.PageSize, this.DelayBetweenRequests, this.MaxPagesToParse);
+                        SEParser.Parser<SEParser.GoogleParser> objparser = new SEParser.Parser<SEParser.GoogleParser>(Convert.ToString(OnUIThread(() => itmSearch.Cells["SearchEngineUrl"].Value)) + Convert.ToString(OnUIThread(() => itmSearch.Cells["Querystring"].Value)), this.PageSize, this.DelayBetweenRequests, this.MaxPagesToParse);
 
                         try
                         {
-                            itmSearch.Cells["Rank"].Value = objparser.GetRank(this.lblProjectURL.Text, Convert.ToString(itmSearch.Cells["Keyword"].Value)).ToString();
+                            string strRank = objparser.GetRank(Convert.ToString(OnUIThread(() => this.lblProjectURL.Text)), Convert.ToString(OnUIThread(() => itmSearch.Cells["Keyword"].Value))).ToString();
+                            OnUIThread(() => itmSearch.Cells["Rank"].Value = strRank);
 
                             //Provide the control to aggregate the progress information
-                            ShowProgress(dgvSearchResult.Rows.Count);
+                            this.Invoke(ShowProgress, arrRows.Length);
 
                             //Saving Search Result in Database
-                            InsertProjectSearchResult(Convert.ToInt32(itmSearch.Cells["KeywordID"].Value), Convert.ToInt32(itmSearch.Cells["SearchEngineID"].Value), Convert.ToInt32(itmSearch.Cells["Rank"].Value));
+                            InsertProjectSearchResult(Convert.ToInt32(OnUIThread(() => itmSearch.Cells["KeywordID"].Value)), Convert.ToInt32(OnUIThread(() => itmSearch.Cells["SearchEngineID"].Value)), Convert.ToInt32(strRank));
 
                             //Delay each search if it is not last 
-                            if (CurrentIndex < dgvSearchResult.Rows.Count)
+                            if (CurrentIndex < arrRows.Length)
                             {
                                 Thread.Sleep(this.DelayBetweenRequests * 1000);
                             }
                         }
-                        catch
+                        catch (Exception ex) when (!(ex is ThreadAbortException))
                         {
+                            // The rank could not be had: "-" marks the row, as dgvSearchResult_SortCompare reads it.
+                            OnUIThread(() => itmSearch.Cells["Rank"].Value = "-");
                         }
-                        if (CurrentIndex >= dgvSearchResult.Rows.Count)
+                        if (CurrentIndex >= arrRows.Length)
                             break;
                         CurrentIndex++;
                         //Go on with the next record
@@ -211,12 +220,17 @@ namespace WebRank
                     }
                 }
             }
-            if (ShowStatus != null) ShowStatus("Complete");
+            if (ShowStatus != null) this.Invoke(ShowStatus, "Complete");
             SetControlPropertyValue(this.btnPause, "enabled", false);
             SetControlPropertyValue(this.btnResume, "enabled", false);
             SetControlPropertyValue(this.btnStop, "enabled", false);
             SetControlPropertyValue(this.btnFetchResult, "enabled", true);
             IsRunning = false;
+        }
+        /// <summary>Runs fnOnUI on the window's own thread and returns what it gives.</summary>
+        private object OnUIThread(Func<object> fnOnUI)
+        {
+            return this.Invoke(fnOnUI);
         }
         private void SetControlPropertyValue(Control oControl, string propName, object propValue)
         {
@@ -268,7 +282,7 @@ namespace WebRank
             int intResult = objProjResult.AddProjectResult();
             if (intResult <= 0)
             {
-                MessageBox.Show("There was a techinical problem while saving the Search Result.");
+                OnUIThread(() => MessageBox.Show(this, "There was a techinical problem while saving the Search Result."));
             }
         }
 
@@ -416,11 +430,11 @@ namespace WebRank
             if (tRank == null)
             {
             }
-            else if (tRank.ThreadState == System.Threading.ThreadState.Running)
+            else if (tRank.IsAlive && (tRank.ThreadState & PausedStates) == 0)
             {
                 tRank.Abort();
             }
-            else if (tRank.ThreadState == System.Threading.ThreadState.Suspended)
+            else if ((tRank.ThreadState & PausedStates) != 0)
             {
                 tRank.Resume();
                 tRank.Abort();
@@ -438,7 +452,7 @@ namespace WebRank
         {
             if (ShowStatus != null) ShowStatus("Running");
             btnPause.Text = "Pause";
-            if (tRank != null && tRank.IsAlive == true && tRank.ThreadState == System.Threading.ThreadState.Suspended)
+            if (tRank != null && tRank.IsAlive == true && (tRank.ThreadState & PausedStates) != 0)
             {
                 tRank.Resume();
             }
@@ -473,8 +487,18 @@ namespace WebRank
 
 
         private Thread tRank = null;
+        // A thread paused while it sleeps or waits is SuspendRequested (and WaitSleepJoin) until it wakes.
+        private const System.Threading.ThreadState PausedStates = System.Threading.ThreadState.Suspended | System.Threading.ThreadState.SuspendRequested;
 
         #endregion
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            // The check's thread works on this screen's grid, so it stops when the screen closes.
+            if (IsRunning)
+                btnStop_Click(null, null);
+            base.OnFormClosed(e);
+        }
 
         private void frmHome_Load(object sender, EventArgs e)
         {
