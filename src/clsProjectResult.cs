@@ -2,6 +2,7 @@ using System;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
 
 namespace WebRank
 {
@@ -81,8 +82,8 @@ namespace WebRank
                                 ProjectID + "," +
                                 ProjectKeywordID + "," +
                                 SearchEngineID + "," +
-                                Rank + ",'" +
-                                DateParsed + "')");
+                                Rank + "," +
+                                "@DateParsed)");
             }
             else
             {
@@ -92,9 +93,10 @@ namespace WebRank
                                 "intProjectKeywordID=" + ProjectKeywordID + "," +
                                 "intSearchEngineID=" + SearchEngineID + "," +
                                 "intRank=" + Rank + "," +
-                                "dtDateParsed='" + DateParsed + "' " +
+                                "dtDateParsed=@DateParsed " +
                                 "WHERE intProjectResultID=" + ProjectResultID);
             }
+            objDatabase.AddInParameter(objDbCommand, "@DateParsed", DbType.DateTime, DateParsed);
             return objDatabase.ExecuteNonQuery(objDbCommand);
         }
 
@@ -144,7 +146,7 @@ namespace WebRank
                                                                     +" AND intProjectKeywordID=" + ProjectKeywordID
                                                                     +" AND intSearchEngineID=" + SearchEngineID 
                                                                     +" AND FORMAT(dtDateParsed,'MM/DD/YYYY') ='" 
-                                                                    + DateTime.Now.ToString("MM/dd/yyyy") + "'");
+                                                                    + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "'");
             return Convert.ToInt32(objDatabase.ExecuteScalar(objDbCommand));
         }
 

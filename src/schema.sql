@@ -3,11 +3,9 @@
 
 -- Access's UNION returns its rows sorted; clsProject.FetchProjectList relies on that to put the
 -- 'Select Project' row (id 0) first. Without hash aggregation PostgreSQL sorts a UNION too.
--- DateTime.ToString() writes month/day/year into dtDateParsed.
 DO $$
 BEGIN
     EXECUTE format('ALTER DATABASE %I SET enable_hashagg = off', current_database());
-    EXECUTE format('ALTER DATABASE %I SET datestyle = ''ISO, MDY''', current_database());
 END
 $$;
 

@@ -64,8 +64,9 @@ namespace WebRank.Tests
         }
 
         [Fact]
-        public void SavingARankTwiceOnOneDayKeepsOneRow()
+        public void SavingARankTwiceOnOneDayKeepsOneRowUnderADayFirstCulture()
         {
+            CultureInfo objCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
             clsProject objProject = new clsProject { ProjectName = "Rank test", DomainName = "ranktest.com" };
             objProject.ProjectAddEdit();
             objProject.ProjectID = Convert.ToInt32(objProject.ProjectList().Select("strProjectName='Rank test'")[0]["intProjectID"]);
@@ -85,16 +86,20 @@ namespace WebRank.Tests
                     Assert.Equal(1, objResult.AddProjectResult());
                     return objResult;
                 };
+                System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
                 Save(5);
                 clsProjectResult objSecond = Save(3);
+                System.Threading.Thread.CurrentThread.CurrentCulture = objCulture;
 
                 objSecond.Date1 = DateTime.Now.ToString("M/d/yyyy", CultureInfo.InvariantCulture);
                 DataTable dt = objSecond.SearchProjectResult();
                 Assert.Single(dt.Rows);
                 Assert.Equal(3, Convert.ToInt32(dt.Rows[0]["intRank"]));
+                Assert.Equal(objSecond.Date1, objSecond.FetchDatesbyProjectID().Rows[0]["strDate"]);
             }
             finally
             {
+                System.Threading.Thread.CurrentThread.CurrentCulture = objCulture;
                 objProject.DeleteProject();
                 objEngine.DeleteSearchEngine();
             }
