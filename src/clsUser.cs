@@ -1,6 +1,7 @@
 using System;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data;
+using System.Security.Cryptography;
 
 namespace WebRank
 {
@@ -56,7 +57,7 @@ namespace WebRank
                    cmd = db.GetSqlStringCommand("UPDATE tblUser SET strUserName=@UserName,strPassword=@Password,strFirstName=@FirstName,strLastName=@LastName WHERE intUserID=" + UserID);
                }
                db.AddInParameter(cmd, "@UserName", DbType.String, UserName ?? string.Empty);
-               db.AddInParameter(cmd, "@Password", DbType.String, Password ?? string.Empty);
+               db.AddInParameter(cmd, "@Password", DbType.String, StoredPassword());
                db.AddInParameter(cmd, "@FirstName", DbType.String, FirstName ?? string.Empty);
                db.AddInParameter(cmd, "@LastName", DbType.String, LastName ?? string.Empty);
                return db.ExecuteNonQuery(cmd);
@@ -106,15 +107,44 @@ namespace WebRank
 
        }
 
+       /// <summary>
+       /// strPassword keeps "salt:hash" (Base64), the hash being PBKDF2 (SHA-256, 10000 rounds) of the
+       /// password with a random 16-byte salt. The User screen shows the stored value on Edit, so a
+       /// Password equal to this user's stored value is kept as it is.
+       /// </summary>
+       private string StoredPassword()
+       {
+           if (UserID != 0)
+           {
+               DataTable dtUser = UserList();
+               if (dtUser.Rows.Count > 0 && Convert.ToString(dtUser.Rows[0]["strPassword"]) == Password)
+                   return Password;
+           }
+           byte[] bytSalt = new byte[16];
+           using (RandomNumberGenerator objRandom = RandomNumberGenerator.Create())
+               objRandom.GetBytes(bytSalt);
+           return Convert.ToBase64String(bytSalt) + ":" + HashPassword(Password ?? string.Empty, bytSalt);
+       }
+
+       private static string HashPassword(string strPassword, byte[] bytSalt)
+       {
+           using (Rfc2898DeriveBytes objHash = new Rfc2898DeriveBytes(strPassword, bytSalt, 10000, HashAlgorithmName.SHA256))
+               return Convert.ToBase64String(objHash.GetBytes(32));
+       }
+
        public bool LoginCheck()
        {
            Database db = DatabaseFactory.CreateDatabase();
            System.Data.Common.DbCommand cmd;
-           cmd = db.GetSqlStringCommand("SELECT  COUNT(intUserID) FROM tblUser WHERE strUsername=@UserName and strPassword =@Password");
+           cmd = db.GetSqlStringCommand("SELECT  strPassword FROM tblUser WHERE strUsername=@UserName");
            db.AddInParameter(cmd, "@UserName", DbType.String, UserName ?? string.Empty);
-           db.AddInParameter(cmd, "@Password", DbType.String, Password ?? string.Empty);
            int intCount = 0;
-           intCount = Convert.ToInt32(db.ExecuteScalar(cmd));
+           foreach (DataRow row in db.ExecuteDataSet(cmd).Tables[0].Rows)
+           {
+               string[] arrStored = Convert.ToString(row["strPassword"]).Split(':');
+               if (arrStored.Length == 2 && HashPassword(Password ?? string.Empty, Convert.FromBase64String(arrStored[0])) == arrStored[1])
+                   intCount++;
+           }
 
            if (intCount > 0)
                return true;

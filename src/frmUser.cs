@@ -134,6 +134,9 @@ namespace WebRank
 
         private void dgvUser_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            // ColumnIndex is -1 for a click on a row header, which no column handles.
+            if (e.ColumnIndex < 0)
+                return;
             if (dgvUser.Columns[e.ColumnIndex].Name.ToLower() == "delete" && e.RowIndex >= 0)
             {
                 switch (MessageBox.Show("Do you want to delete this User?", "Delete User", MessageBoxButtons.YesNo, MessageBoxIcon.Question))

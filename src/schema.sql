@@ -66,7 +66,8 @@ CREATE FUNCTION format(ts timestamp, pattern text) RETURNS text AS $$
     SELECT to_char(ts, regexp_replace(regexp_replace(upper(pattern), '\mM\M', 'FMMM', 'g'), '\mD\M', 'FMDD', 'g'))
 $$ LANGUAGE sql IMMUTABLE;
 
-INSERT INTO tblUser (strUserName, strPassword, strFirstName, strLastName) VALUES ('admin', 'admin', 'Admin', 'User');
+-- The user admin with the password admin; strPassword keeps a salted hash (clsUser.StoredPassword).
+INSERT INTO tblUser (strUserName, strPassword, strFirstName, strLastName) VALUES ('admin', 'o3V0RaxCDBExCB1e6fWAIw==:/OEj80LwZdTOpAwBy+4mfZyjtNLOitahZc3ZxRV9+x8=', 'Admin', 'User');
 
 INSERT INTO tblGoogleDomains (strDomain) VALUES
     ('google.com'), ('google.co.uk'), ('google.ca'), ('google.com.au'), ('google.co.in'),

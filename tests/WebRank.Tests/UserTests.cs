@@ -20,6 +20,7 @@ namespace WebRank.Tests
                 Screen.Get<TextBox>(form, "txtFirstName").Text = "Screen";
                 Assert.Equal(new[] { clsMessage.RecordSavedSuccess }, Screen.Click(form, "btnSave_Click"));
                 Assert.True(new clsUser { UserName = "screenuser", Password = "secret" }.LoginCheck());
+                Assert.NotEqual("secret", new clsUser().UserList().Select("strUserName='screenuser'")[0]["strPassword"]);
 
                 Screen.Get<TextBox>(form, "txtUserName").Text = "screenuser";
                 Screen.Get<TextBox>(form, "txtPassword").Text = "other";
@@ -32,6 +33,8 @@ namespace WebRank.Tests
                 Assert.Equal(new[] { clsMessage.RecordSavedSuccess }, Screen.Click(form, "btnSave_Click"));
                 row = RowOf(dgvUser, "screenuser");
                 Assert.Equal("Edited", dgvUser.Rows[row].Cells["LastName"].Value);
+                Assert.True(new clsUser { UserName = "screenuser", Password = "secret" }.LoginCheck());
+                Assert.Empty(Screen.Click(form, "dgvUser_CellClick", DialogResult.OK, new DataGridViewCellEventArgs(-1, row)));
 
                 Screen.Click(form, "dgvUser_CellClick", DialogResult.Yes, new DataGridViewCellEventArgs(dgvUser.Columns["Delete"].Index, row));
                 Assert.Equal(-1, RowOf(dgvUser, "screenuser"));
