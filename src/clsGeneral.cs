@@ -30,7 +30,7 @@ namespace WebRank
             ((System.Collections.ICollection)Application.OpenForms).CopyTo(openForms, 0);
             foreach (Form myForm in openForms)
             {
-                if (myForm.Name.ToLower() != strForm )
+                if (myForm.Name.ToLower() != strForm.ToLower())
                 {
                     myForm.Close();                   
                 }

@@ -59,8 +59,9 @@ namespace WebRank
             newWidth = (int)(Image.Width * k);
             newHeight = (int)(Image.Height * k);
 
-            //Create new Bitmap with New Width and New Height.
-            Image TempImage = new Bitmap(newWidth, newHeight, Image.PixelFormat);
+            //Create new Bitmap with New Width and New Height. Graphics cannot draw on an indexed
+            //format (GIF, palette PNG), so such images are drawn onto a 32 bpp bitmap.
+            Image TempImage = new Bitmap(newWidth, newHeight, (Image.PixelFormat & PixelFormat.Indexed) != 0 ? PixelFormat.Format32bppArgb : Image.PixelFormat);
 
             Graphics graphicTemp = Graphics.FromImage(TempImage);
             graphicTemp.CompositingQuality = CompositingQuality.HighQuality;
@@ -69,6 +70,7 @@ namespace WebRank
 
             Rectangle rectDestination = new Rectangle(0, 0, newWidth, newHeight);
             graphicTemp.DrawImage(Image, rectDestination);
+            graphicTemp.Dispose();
 
             string LowerCaseExtension = Path.GetExtension(ImagePath).ToLower();
             ImageFormat ImageFormatOriginal;
@@ -92,6 +94,8 @@ namespace WebRank
                 // This check runs after drawing but before any file is written, so an unsupported
                 // extension leaves the file on disk unchanged.
                 default:
+                    Image.Dispose();
+                    TempImage.Dispose();
                     throw new Exception("File Format " + LowerCaseExtension + " Not Supported.");
             }
 

@@ -115,7 +115,7 @@ namespace WebRank
                     sbIDs.Append(intID);
                 }
             }
-            dbcmdObj = dbObj.GetSqlStringCommand("SELECT *  FROM tblSearchEngine WHERE intSearchEngineID IN (" + sbIDs.ToString() + ")" );
+            dbcmdObj = dbObj.GetSqlStringCommand("SELECT *  FROM tblSearchEngine WHERE intSearchEngineID IN (" + (sbIDs.Length > 0 ? sbIDs.ToString() : "NULL") + ")" );
             return dbObj.ExecuteDataSet(dbcmdObj).Tables[0];
 
 

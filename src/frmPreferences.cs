@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace WebRank
@@ -47,23 +48,25 @@ namespace WebRank
         private bool CheckValidation()
         {
             bool boolValid = true;
+            // Only digits that fit an int are taken, as the KeyPress handlers let only digits be typed.
+            int intValue;
 
             errorPreference.SetError(txtDelay, string.Empty);
-            if (txtDelay.Text.Trim().Length == 0)
+            if (!int.TryParse(txtDelay.Text.Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out intValue))
             {
                 errorPreference.SetError(txtDelay, "Please enter Delay between Request.");
                 boolValid = false;
             }
 
             errorPreference.SetError(txtMaxPages, string.Empty);
-            if (txtMaxPages.Text.Trim().Length == 0)
+            if (!int.TryParse(txtMaxPages.Text.Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out intValue))
             {
                 errorPreference.SetError(txtMaxPages, "Please enter Max pages to Search.");
                 boolValid = false;
             }
 
             errorPreference.SetError(txtPageSize, string.Empty);
-            if (txtPageSize.Text.Trim().Length == 0)
+            if (!int.TryParse(txtPageSize.Text.Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out intValue))
             {
                 errorPreference.SetError(txtPageSize, "Please enter Page Size.");
                 boolValid = false;

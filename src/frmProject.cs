@@ -177,6 +177,9 @@ namespace WebRank
         private void dgvProject_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // RowIndex is -1 for a header click, so only clicks on data rows act.
+            // ColumnIndex is -1 for a click on a row header, which no column handles.
+            if (e.ColumnIndex < 0)
+                return;
             if (dgvProject.Columns[e.ColumnIndex].Name.ToLower() == "delete" && e.RowIndex >= 0)
             {
                 switch (MessageBox.Show("If you delete the Project, all the associated Keywords would be deleted." + "\n" + "Do you want to delete this Project?", "Delete Project", MessageBoxButtons.YesNo, MessageBoxIcon.Question))

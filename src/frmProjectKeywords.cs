@@ -165,6 +165,7 @@ namespace WebRank
             OdbcDataAdapter adapter;
             string strOdbcString;
             string strSelect;
+            OdbcConnection conn = null;
 
             try
             {
@@ -177,7 +178,7 @@ namespace WebRank
                     throw new ArgumentException("Invalid CSV file name.");
                 }
 
-                OdbcConnection conn = new OdbcConnection(strOdbcString.Trim());
+                conn = new OdbcConnection(strOdbcString.Trim());
                 conn.Open();
                 if (numberOfRows == -1)
                 {
@@ -195,6 +196,11 @@ namespace WebRank
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Error - LoadCSV", MessageBoxButtons.OK, MessageBoxIcon.Error);                
+            }
+            finally
+            {
+                if (conn != null)
+                    conn.Dispose();
             }
             return dsCsv;
         }
@@ -234,6 +240,9 @@ namespace WebRank
         //Dgv project cell click event
         private void dgvProjectKeyword_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            // ColumnIndex is -1 for a click on a row header, which no column handles.
+            if (e.ColumnIndex < 0)
+                return;
             if (dgvProjectKeyword.Columns[e.ColumnIndex].Name.ToLower() == "delete" && e.RowIndex >= 0)
             {
                 DialogResult dlg = MessageBox.Show("Do you want to delete this Keyword?", "Delete Keyword", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -299,7 +308,7 @@ namespace WebRank
             if (fileCheck())
             {
                 this.errorProjectKeywords.SetError(this.cboProject, string.Empty);
-                if (this.cboProject.SelectedValue.ToString() == "0")
+                if (Convert.ToInt32(this.cboProject.SelectedValue) == 0)
                 {
                     this.errorProjectKeywords.SetError(this.cboProject, "Please select Project for which you want to import Keywords.");
                     return;

@@ -173,6 +173,9 @@ namespace WebRank
 
         private void dgvSearchEngine_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            // ColumnIndex is -1 for a click on a row header, which no column handles.
+            if (e.ColumnIndex < 0)
+                return;
             if (dgvSearchEngine.Columns[e.ColumnIndex].Name.ToLower() == "delete" && e.RowIndex >= 0)
             {
                 switch (MessageBox.Show("If you delete the Search Engine, all its saved ranks would be deleted." + "\n" + "Do you want to delete this Search Engine?", "Delete Search Engine", MessageBoxButtons.YesNo, MessageBoxIcon.Question))

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using Xunit;
 
 namespace WebRank.Tests
@@ -27,6 +28,28 @@ namespace WebRank.Tests
                     DataTable dt = objForm.LoadCSV(-1).Tables[0];
                     Assert.Equal("seo tools", dt.Columns[0].ColumnName);
                     Assert.Equal(new object[] { "rank, checker", "web rank" }, new[] { dt.Rows[0][0], dt.Rows[1][0] });
+                }
+            }
+            finally
+            {
+                File.Delete(strFile);
+            }
+        }
+
+        [Fact]
+        public void ImportWithNoProjectAsksForOne()
+        {
+            Database db = DatabaseFactory.CreateDatabase();
+            db.ExecuteNonQuery(db.GetSqlStringCommand("DELETE FROM tblProject"));
+            string strFile = WriteCsv("seo tools", "web rank");
+            try
+            {
+                using (frmProjectKeywords objForm = new frmProjectKeywords())
+                {
+                    ComboBox cboProject = Screen.Get<ComboBox>(objForm, "cboProject");
+                    Screen.Get<TextBox>(objForm, "txtFiletoImport").Text = strFile;
+                    Assert.Empty(Screen.Click(objForm, "btnImportCSV_Click"));
+                    Assert.NotEqual("", Screen.Get<ErrorProvider>(objForm, "errorProjectKeywords").GetError(cboProject));
                 }
             }
             finally

@@ -45,6 +45,23 @@ namespace WebRank.Tests
         }
     }
 
+    public class CloseAllFormsTests
+    {
+        [Fact]
+        public void CloseAllFormsKeepsTheNamedForm()
+        {
+            using (frmHome objHome = new frmHome())
+            using (frmUser objUser = new frmUser())
+            {
+                objHome.Show();
+                objUser.Show();
+                clsGeneral.CloseAllForms("frmHome");
+                Assert.NotNull(Application.OpenForms["frmHome"]);
+                Assert.Null(Application.OpenForms["frmUser"]);
+            }
+        }
+    }
+
     public class HelpTests
     {
         [Fact]
@@ -90,9 +107,12 @@ namespace WebRank.Tests
                 TextBox txtPageSize = Screen.Get<TextBox>(objForm, "txtPageSize");
                 Screen.Get<TextBox>(objForm, "txtMaxPages").Text = "3";
                 Screen.Get<TextBox>(objForm, "txtDelay").Text = "0";
-                txtPageSize.Text = "";
-                Assert.Empty(Screen.Click(objForm, "btnSave_Click"));
-                Assert.NotEqual("", Screen.Get<ErrorProvider>(objForm, "errorPreference").GetError(txtPageSize));
+                foreach (string strRefused in new[] { "", "99999999999" })
+                {
+                    txtPageSize.Text = strRefused;
+                    Assert.Empty(Screen.Click(objForm, "btnSave_Click"));
+                    Assert.NotEqual("", Screen.Get<ErrorProvider>(objForm, "errorPreference").GetError(txtPageSize));
+                }
 
                 foreach (string strPageSize in new[] { "10", "20" })
                 {
@@ -146,6 +166,7 @@ namespace WebRank.Tests
                 Assert.Empty(Screen.Click(objForm, "btnSave_Click"));
                 Assert.Equal("Domain name is Invalid.", Screen.Get<ErrorProvider>(objForm, "errorProject").GetError(txtDomainName));
                 Assert.Empty(new clsProject().ProjectList().Rows.Cast<DataRow>());
+                Assert.Empty(Screen.Click(objForm, "dgvProject_CellClick", DialogResult.OK, new DataGridViewCellEventArgs(-1, -1)));
             }
         }
 
@@ -177,6 +198,7 @@ namespace WebRank.Tests
                     Screen.Get<ComboBox>(objForm, "cboProject").SelectedValue = intProject;
                     DataGridView dgv = Screen.Get<DataGridView>(objForm, "dgvProjectKeyword");
                     Assert.Equal(2, dgv.Rows.Count);
+                    Assert.Empty(Screen.Click(objForm, "dgvProjectKeyword_CellClick", DialogResult.OK, new DataGridViewCellEventArgs(-1, 0)));
                     Screen.Click(objForm, "dgvProjectKeyword_CellClick", DialogResult.OK, new DataGridViewCellEventArgs(dgv.Columns["Edit"].Index, 0));
                     TextBox txtKeyword = Screen.Get<TextBox>(objForm, "txtKeyword");
                     Assert.Equal("one", txtKeyword.Text);

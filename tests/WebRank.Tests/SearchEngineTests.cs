@@ -49,6 +49,7 @@ namespace WebRank.Tests
                     Assert.Equal((int)clsEnum.ParserType.Google, dr["intParserType"]);
                     Assert.Equal("screentest_icon.png", dr["strIcon"]);
 
+                    Assert.Empty(Screen.Click(form, "dgvSearchEngine_CellClick", DialogResult.OK, new DataGridViewCellEventArgs(-1, row)));
                     Screen.Click(form, "dgvSearchEngine_CellClick", DialogResult.OK, new DataGridViewCellEventArgs(dgv.Columns["Edit"].Index, row));
                     Screen.Get<TextBox>(form, "txtName").Text = "ScreenEngineEdited";
                     Assert.Equal(new[] { clsMessage.RecordSavedSuccess }, Screen.Click(form, "btnSave_Click"));
@@ -69,8 +70,22 @@ namespace WebRank.Tests
         }
 
         [Fact]
-        public void ResizeRefusesAnUnsupportedExtensionAndLeavesTheFile()
+        public void ResizeShrinksAnIndexedGifAndRefusesAnUnsupportedExtensionAndLeavesTheFile()
         {
+            string strGif = Path.Combine(Path.GetTempPath(), "screentest_icon.gif");
+            using (Bitmap bmp = new Bitmap(64, 32))
+                bmp.Save(strGif, ImageFormat.Gif);
+            try
+            {
+                clsImageResize.ResizeImage(strGif, 16, 16);
+                using (Image img = Image.FromFile(strGif))
+                    Assert.Equal(new Size(16, 8), img.Size);
+            }
+            finally
+            {
+                File.Delete(strGif);
+            }
+
             string strPath = Path.Combine(Path.GetTempPath(), "screentest_icon.tif");
             using (Bitmap bmp = new Bitmap(64, 32))
                 bmp.Save(strPath, ImageFormat.Png);
