@@ -7,7 +7,7 @@ namespace WebRank
 {
     public partial class MDIParent : GradientForms.BaseFormGradient
     {
-        #region Variabless
+        #region Variables
 
         private int _ProjectID;
         private int PageSize
@@ -55,9 +55,9 @@ namespace WebRank
             objProjectKeywords.MdiParent = this;
             objProjectKeywords.Show();
 
-            frmSearchEngine frmSearchengine = new frmSearchEngine();
-            frmSearchengine.MdiParent = this;
-            frmSearchengine.Show();
+            frmSearchEngine objSearchEngine = new frmSearchEngine();
+            objSearchEngine.MdiParent = this;
+            objSearchEngine.Show();
 
             frmUser objUser = new frmUser();
             objUser.MdiParent = this;
@@ -88,7 +88,7 @@ namespace WebRank
                 if (System.Environment.OSVersion.Platform == System.PlatformID.Win32NT
                     & System.Environment.OSVersion.Version.Major >= 6)
                 {
-                    //'Turn on WS_EX_COMPOSITED
+                    // Turn on WS_EX_COMPOSITED
                     cp.ExStyle |= 0x2000000;
                 }
                 return cp;
@@ -207,9 +207,9 @@ namespace WebRank
             }
             else
             {
-                frmUser objPreference = (frmUser)Application.OpenForms["frmUser"];
-                objPreference.MdiParent = this;
-                objPreference.Show();
+                frmUser objUser = (frmUser)Application.OpenForms["frmUser"];
+                objUser.MdiParent = this;
+                objUser.Show();
             }
         }
         private void frmReport_Click(object sender, EventArgs e)

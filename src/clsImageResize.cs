@@ -22,7 +22,7 @@ namespace WebRank
         {
             // For example, pics/logo.png gives pics/logo_thumb.png. If that thumb already exists,
             // File.Copy throws and nothing is resized.
-            string NewImagePath = Path.GetDirectoryName(ImagePath) + "/" + GetThumImageName(ImagePath);
+            string NewImagePath = Path.GetDirectoryName(ImagePath) + "/" + GetThumbImageName(ImagePath);
 
             //Generate Thumb.
             File.Copy(ImagePath, NewImagePath);
@@ -124,7 +124,7 @@ namespace WebRank
 
         }
 
-        public static string GetThumImageName(string FileName)
+        public static string GetThumbImageName(string FileName)
         {//thumb name
             // Returns only the file name, without its folder. GenerateThumb adds the directory.
             return Path.GetFileNameWithoutExtension(FileName) + ThumbSuffix + Path.GetExtension(FileName);

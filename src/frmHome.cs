@@ -170,11 +170,11 @@ namespace WebRank
                     iRowIndex++;
                 }
             }
-            ThreadStart thrStart = new ThreadStart(GetRankRespose);
+            ThreadStart thrStart = new ThreadStart(GetRankResponse);
             tRank = new Thread(thrStart);
             tRank.Start();
         }
-        private void GetRankRespose()
+        private void GetRankResponse()
         {
             bool bNextRecord = true;
             while (bNextRecord)

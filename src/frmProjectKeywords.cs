@@ -10,19 +10,19 @@ namespace WebRank
 {
     public partial class frmProjectKeywords : GradientForms.BaseFormGradient
     {
-        //CSV file name
+        //CSV file path
         private string fileCSV;
         //CSV Directory name
         private string dirCSV;
-        //file has no header
-        private string fileNevCSV;
+        //CSV file name without its folder
+        private string fileNameCSV;
 
         private int _KID;
 
-        public string FileNevCSV
+        public string FileNameCSV
         {
-            get { return fileNevCSV; }
-            set { fileNevCSV = value; }
+            get { return fileNameCSV; }
+            set { fileNameCSV = value; }
         }
         public int KID
         {
@@ -41,7 +41,7 @@ namespace WebRank
             //Bind project combo box
             this.BindProjects();
 
-            //Call bind keyword meethod
+            //Call bind keyword method
             this.BindKeywords();
         }
 
@@ -80,7 +80,7 @@ namespace WebRank
             }
         }
 
-        //Check project validation before ADD or EDIT projects
+        //Check keyword validation before ADD or EDIT keywords
         private bool CheckValidation()
         {
             bool check = true;
@@ -116,11 +116,11 @@ namespace WebRank
         }
 
         //Delete a keyword
-        private void DeleteProject()
+        private void DeleteKeyword()
         {
-            clsProjectKeywords objBLLProject = new clsProjectKeywords();
-            objBLLProject.KeywordID        = KID;
-            int RS                          = objBLLProject.DeleteProjectKeyword();
+            clsProjectKeywords objBLLPK = new clsProjectKeywords();
+            objBLLPK.KeywordID          = KID;
+            int RS                      = objBLLPK.DeleteProjectKeyword();
             if (RS > 0)
             {
                 this.BindKeywords();
@@ -132,7 +132,7 @@ namespace WebRank
             }
         }
 
-        //Fetch ept project details for edit
+        //Fetch keyword details for edit
         private void FetchProjectKeywordDetails()
         {
             clsProjectKeywords objBLLPK = new clsProjectKeywords();
@@ -149,7 +149,7 @@ namespace WebRank
         }
         private bool fileCheck()
         {
-            if (this.fileCSV == "" || this.fileCSV == null || this.dirCSV == "" || this.dirCSV == null || this.FileNevCSV == "" || this.FileNevCSV == null)
+            if (this.fileCSV == "" || this.fileCSV == null || this.dirCSV == "" || this.dirCSV == null || this.FileNameCSV == "" || this.FileNameCSV == null)
             {
                 MessageBox.Show("Select a CSV file to load first!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -173,7 +173,7 @@ namespace WebRank
                 strOdbcString += "Dbq=" + this.dirCSV.Trim() + ";Extensions=asc,csv,tab,txt;Persist Security Info=False";
 
                 //The file name is used as a bracketed table name and cannot contain a closing bracket
-                if (FileNevCSV.Contains("]"))
+                if (FileNameCSV.Contains("]"))
                 {
                     throw new ArgumentException("Invalid CSV file name.");
                 }
@@ -182,11 +182,11 @@ namespace WebRank
                 conn.Open();
                 if (numberOfRows == -1)
                 {
-                    strSelect = "select * from [" + FileNevCSV.Trim() + "]";
+                    strSelect = "select * from [" + FileNameCSV.Trim() + "]";
                 }
                 else
                 {
-                    strSelect = "select top " + numberOfRows + " * from [" + FileNevCSV.Trim() + "]";
+                    strSelect = "select top " + numberOfRows + " * from [" + FileNameCSV.Trim() + "]";
                 }
       
                 adapter = new OdbcDataAdapter(strSelect, conn);
@@ -237,7 +237,7 @@ namespace WebRank
             }
         }
         
-        //Dgv project cell click event
+        //Dgv keyword cell click event
         private void dgvProjectKeyword_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // ColumnIndex is -1 for a click on a row header, which no column handles.
@@ -254,7 +254,7 @@ namespace WebRank
                         break;
                     case DialogResult.Yes: 
                         this.KID = Convert.ToInt32(dgvProjectKeyword.Rows[e.RowIndex].Cells["KeywordID"].Value); 
-                        this.DeleteProject(); 
+                        this.DeleteKeyword(); 
                         break;
                 }
             }
@@ -369,7 +369,7 @@ namespace WebRank
                 this.fileCSV = this.txtFiletoImport.Text;
                 FileInfo fi = new FileInfo(this.fileCSV);
                 this.dirCSV = fi.DirectoryName.ToString();
-                this.FileNevCSV = fi.Name.ToString(); 
+                this.FileNameCSV = fi.Name.ToString(); 
             }
         }
 
