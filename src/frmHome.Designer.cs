@@ -56,9 +56,9 @@ namespace WebRank
             this.lblKeywords = new System.Windows.Forms.Label();
             this.dgvSearchEngine = new System.Windows.Forms.DataGridView();
             this.Selection = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.Icon = new System.Windows.Forms.DataGridViewImageColumn();
+            this.SEIcon = new System.Windows.Forms.DataGridViewImageColumn();
             this.SeoID = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.strProjectName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SearchEngineName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.iconname = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblSearchEngine = new System.Windows.Forms.Label();
             this.cboProject = new System.Windows.Forms.ComboBox();
@@ -107,7 +107,7 @@ namespace WebRank
             this.cmKeyword.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.addkeyword,
             this.keywordexit});
-            this.cmKeyword.Name = "cmSearchEngine";
+            this.cmKeyword.Name = "cmKeyword";
             this.cmKeyword.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             this.cmKeyword.ShowCheckMargin = true;
             this.cmKeyword.ShowImageMargin = false;
@@ -327,9 +327,9 @@ namespace WebRank
             this.dgvSearchEngine.ColumnHeadersVisible = false;
             this.dgvSearchEngine.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Selection,
-            this.Icon,
+            this.SEIcon,
             this.SeoID,
-            this.strProjectName,
+            this.SearchEngineName,
             this.iconname});
             this.dgvSearchEngine.GridColor = System.Drawing.Color.White;
             this.dgvSearchEngine.Location = new System.Drawing.Point(-1, 25);
@@ -358,16 +358,16 @@ namespace WebRank
             this.Selection.TrueValue = "1";
             this.Selection.Width = 23;
             // 
-            // Icon
+            // SEIcon
             // 
-            this.Icon.DataPropertyName = "strIcon";
+            this.SEIcon.DataPropertyName = "strIcon";
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle9.NullValue = null;
             dataGridViewCellStyle9.SelectionBackColor = System.Drawing.Color.White;
-            this.Icon.DefaultCellStyle = dataGridViewCellStyle9;
-            this.Icon.HeaderText = "Icon";
-            this.Icon.Name = "Icon";
-            this.Icon.Width = 30;
+            this.SEIcon.DefaultCellStyle = dataGridViewCellStyle9;
+            this.SEIcon.HeaderText = "Icon";
+            this.SEIcon.Name = "SEIcon";
+            this.SEIcon.Width = 30;
             // 
             // SeoID
             // 
@@ -376,12 +376,12 @@ namespace WebRank
             this.SeoID.Name = "SeoID";
             this.SeoID.Visible = false;
             // 
-            // strProjectName
+            // SearchEngineName
             // 
-            this.strProjectName.DataPropertyName = "strName";
-            this.strProjectName.HeaderText = "Search Engine";
-            this.strProjectName.Name = "strProjectName";
-            this.strProjectName.Width = 150;
+            this.SearchEngineName.DataPropertyName = "strName";
+            this.SearchEngineName.HeaderText = "Search Engine";
+            this.SearchEngineName.Name = "SearchEngineName";
+            this.SearchEngineName.Width = 150;
             // 
             // iconname
             // 
@@ -546,9 +546,9 @@ namespace WebRank
         private System.Windows.Forms.ToolStripMenuItem addkeyword;
         private System.Windows.Forms.ToolStripMenuItem keywordexit;
         private System.Windows.Forms.DataGridViewCheckBoxColumn Selection;
-        private System.Windows.Forms.DataGridViewImageColumn Icon;
+        private System.Windows.Forms.DataGridViewImageColumn SEIcon;
         private System.Windows.Forms.DataGridViewTextBoxColumn SeoID;
-        private System.Windows.Forms.DataGridViewTextBoxColumn strProjectName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SearchEngineName;
         private System.Windows.Forms.DataGridViewTextBoxColumn iconname;
         private System.Windows.Forms.PictureBox pbLogo;
         private System.Windows.Forms.DataGridViewTextBoxColumn index;

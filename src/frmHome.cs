@@ -321,7 +321,7 @@ namespace WebRank
 
         private void dgvSearchEngine_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (dgvSearchEngine.Columns[e.ColumnIndex].Name.ToLower() == "icon")
+            if (dgvSearchEngine.Columns[e.ColumnIndex].Name.ToLower() == "seicon")
             {
 
                 if (File.Exists(Convert.ToString(clsAppConfig.SearchEngineIcon + dgvSearchEngine.Rows[e.RowIndex].Cells["iconname"].Value)))

@@ -286,7 +286,6 @@ namespace WebRank
         private System.Windows.Forms.GroupBox gbAddProject;
         private System.Windows.Forms.DataGridView dgvProject;
         private System.Windows.Forms.GroupBox gbProjectList;
-        private System.Windows.Forms.DataGridViewTextBoxColumn strDomainName;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.LinkLabel lnkAddProject;
         private System.Windows.Forms.ErrorProvider errorProject;

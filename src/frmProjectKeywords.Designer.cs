@@ -39,13 +39,13 @@ namespace WebRank
             this.Edit = new System.Windows.Forms.DataGridViewImageColumn();
             this.Delete = new System.Windows.Forms.DataGridViewImageColumn();
             this.cboProject = new System.Windows.Forms.ComboBox();
-            this.lblProjec = new System.Windows.Forms.Label();
+            this.lblProject = new System.Windows.Forms.Label();
             this.gbImportCSV = new System.Windows.Forms.GroupBox();
             this.lbtnSamplecsv = new System.Windows.Forms.LinkLabel();
             this.btnBrowse = new System.Windows.Forms.Button();
             this.btnImportCSV = new System.Windows.Forms.Button();
             this.txtFiletoImport = new System.Windows.Forms.TextBox();
-            this.lblImporCsv = new System.Windows.Forms.Label();
+            this.lblImportCsv = new System.Windows.Forms.Label();
             this.lnkAddKeyword = new System.Windows.Forms.LinkLabel();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -139,7 +139,7 @@ namespace WebRank
             this.gbKeywordList.Controls.Add(this.btnDeleteAll);
             this.gbKeywordList.Controls.Add(this.dgvProjectKeyword);
             this.gbKeywordList.Controls.Add(this.cboProject);
-            this.gbKeywordList.Controls.Add(this.lblProjec);
+            this.gbKeywordList.Controls.Add(this.lblProject);
             this.gbKeywordList.Location = new System.Drawing.Point(161, 128);
             this.gbKeywordList.Margin = new System.Windows.Forms.Padding(2, 4, 2, 4);
             this.gbKeywordList.Name = "gbKeywordList";
@@ -269,16 +269,16 @@ namespace WebRank
             this.cboProject.TabIndex = 1;
             this.cboProject.SelectedIndexChanged += new System.EventHandler(this.cboProject_SelectedIndexChanged);
             // 
-            // lblProjec
+            // lblProject
             // 
-            this.lblProjec.AutoSize = true;
-            this.lblProjec.BackColor = System.Drawing.Color.Transparent;
-            this.lblProjec.Location = new System.Drawing.Point(18, 26);
-            this.lblProjec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblProjec.Name = "lblProjec";
-            this.lblProjec.Size = new System.Drawing.Size(43, 13);
-            this.lblProjec.TabIndex = 0;
-            this.lblProjec.Text = "Project:";
+            this.lblProject.AutoSize = true;
+            this.lblProject.BackColor = System.Drawing.Color.Transparent;
+            this.lblProject.Location = new System.Drawing.Point(18, 26);
+            this.lblProject.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblProject.Name = "lblProject";
+            this.lblProject.Size = new System.Drawing.Size(43, 13);
+            this.lblProject.TabIndex = 0;
+            this.lblProject.Text = "Project:";
             // 
             // gbImportCSV
             // 
@@ -288,7 +288,7 @@ namespace WebRank
             this.gbImportCSV.Controls.Add(this.btnBrowse);
             this.gbImportCSV.Controls.Add(this.btnImportCSV);
             this.gbImportCSV.Controls.Add(this.txtFiletoImport);
-            this.gbImportCSV.Controls.Add(this.lblImporCsv);
+            this.gbImportCSV.Controls.Add(this.lblImportCsv);
             this.gbImportCSV.Location = new System.Drawing.Point(161, 60);
             this.gbImportCSV.Name = "gbImportCSV";
             this.gbImportCSV.Size = new System.Drawing.Size(466, 61);
@@ -338,16 +338,16 @@ namespace WebRank
             this.txtFiletoImport.TabStop = false;
             this.txtFiletoImport.TextChanged += new System.EventHandler(this.txtFiletoImport_TextChanged);
             // 
-            // lblImporCsv
+            // lblImportCsv
             // 
-            this.lblImporCsv.AutoSize = true;
-            this.lblImporCsv.BackColor = System.Drawing.Color.Transparent;
-            this.lblImporCsv.Location = new System.Drawing.Point(22, 23);
-            this.lblImporCsv.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblImporCsv.Name = "lblImporCsv";
-            this.lblImporCsv.Size = new System.Drawing.Size(63, 13);
-            this.lblImporCsv.TabIndex = 14;
-            this.lblImporCsv.Text = "CSV Import:";
+            this.lblImportCsv.AutoSize = true;
+            this.lblImportCsv.BackColor = System.Drawing.Color.Transparent;
+            this.lblImportCsv.Location = new System.Drawing.Point(22, 23);
+            this.lblImportCsv.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblImportCsv.Name = "lblImportCsv";
+            this.lblImportCsv.Size = new System.Drawing.Size(63, 13);
+            this.lblImportCsv.TabIndex = 14;
+            this.lblImportCsv.Text = "CSV Import:";
             // 
             // lnkAddKeyword
             // 
@@ -438,12 +438,12 @@ namespace WebRank
         private System.Windows.Forms.GroupBox gbKeywordList;
         private System.Windows.Forms.DataGridView dgvProjectKeyword;
         private System.Windows.Forms.ComboBox cboProject;
-        private System.Windows.Forms.Label lblProjec;
+        private System.Windows.Forms.Label lblProject;
         private System.Windows.Forms.GroupBox gbImportCSV;
         private System.Windows.Forms.Button btnBrowse;
         private System.Windows.Forms.Button btnImportCSV;
         private System.Windows.Forms.TextBox txtFiletoImport;
-        private System.Windows.Forms.Label lblImporCsv;
+        private System.Windows.Forms.Label lblImportCsv;
         private System.Windows.Forms.LinkLabel lnkAddKeyword;
         private System.Windows.Forms.Button btnDeleteAll;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
