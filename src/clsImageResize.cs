@@ -43,8 +43,8 @@ namespace WebRank
             // k is the smaller ratio, so both sides fit. An 800x600 image into 200x200 gives x
             // 0.25 and y 0.333, so k is 0.25 and the result is 200x150. Small images are scaled
             // up.
-            x = (float)Width / (float)Image.Width;
-            y = (float)Height / (float)Image.Height;
+            x = (float)Width / Image.Width;
+            y = (float)Height / Image.Height;
 
             if (y < x)
             {
@@ -100,7 +100,7 @@ namespace WebRank
             }
 
 
-            string filepath = Path.GetDirectoryName(ImagePath) + "/"; ;
+            string filepath = Path.GetDirectoryName(ImagePath) + "/";
             // New random names are drawn until one is free, so saving never overwrites another
             // file.
             string temp = Path.GetRandomFileName();

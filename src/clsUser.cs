@@ -97,8 +97,7 @@ namespace WebRank
            System.Data.Common.DbCommand cmd;
            cmd = db.GetSqlStringCommand("SELECT  COUNT(intUserID) FROM tblUser WHERE strUsername=@UserName and intUserId <>" + UserID);
            db.AddInParameter(cmd, "@UserName", DbType.String, UserName ?? string.Empty);
-           int intCount = 0;
-           intCount = Convert.ToInt32(db.ExecuteScalar(cmd));
+           int intCount = Convert.ToInt32(db.ExecuteScalar(cmd));
 
            if (intCount > 0)
                return false;

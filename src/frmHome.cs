@@ -47,9 +47,8 @@ namespace WebRank
             if (!IsRunning)
             {
                 clsProject objProject = new clsProject();
-                DataTable dt = new DataTable();
                 objProject.ProjectID = 0;
-                dt = objProject.FetchProjectList();
+                DataTable dt = objProject.FetchProjectList();
 
 
                 if (dt.Rows.Count > 0)
@@ -73,8 +72,7 @@ namespace WebRank
                 clsProjectKeywords objKeyword = new clsProjectKeywords();
                 objKeyword.ProjectID = intProjectID;
 
-                DataTable dt = new DataTable();
-                dt = objKeyword.FetchKeywordsByProject();
+                DataTable dt = objKeyword.FetchKeywordsByProject();
 
                 if (dt.Rows.Count > 0)
                 {
@@ -97,9 +95,8 @@ namespace WebRank
             if (!IsRunning)
             {
                 clsSearchEngine objSearchEngine = new clsSearchEngine();
-                DataTable dt = new DataTable();
                 objSearchEngine.SearchEngineID = 0;
-                dt = objSearchEngine.SearchEngineList();
+                DataTable dt = objSearchEngine.SearchEngineList();
 
                 if (dt.Rows.Count > 0)
                 {
@@ -121,7 +118,6 @@ namespace WebRank
             this.SelectedIds = string.Empty;
 
             clsSearchEngine objSearchEngine = new clsSearchEngine();
-            DataTable dtSearchEngine = new DataTable();
             objSearchEngine.SearchEngineID = 0;
 
             for (int iSeIndex = 0; iSeIndex < dgvSearchEngine.Rows.Count; iSeIndex++)
@@ -143,7 +139,7 @@ namespace WebRank
             }
             this.SelectedIds = this.SelectedIds.TrimEnd(',');
 
-            dtSearchEngine = objSearchEngine.SearchEngineList(this.SelectedIds);
+            DataTable dtSearchEngine = objSearchEngine.SearchEngineList(this.SelectedIds);
 
             int iRowIndex = 0;
 
@@ -170,8 +166,7 @@ namespace WebRank
                     iRowIndex++;
                 }
             }
-            ThreadStart thrStart = new ThreadStart(GetRankResponse);
-            tRank = new Thread(thrStart);
+            tRank = new Thread(GetRankResponse);
             tRank.Start();
         }
         private void GetRankResponse()
@@ -256,7 +251,7 @@ namespace WebRank
                 //straight away as we are on the appropriate thread.
 
                 //Work out which property we want to set using string and reflection.
-                Type t = oControl.GetType(); ;
+                Type t = oControl.GetType();
                 PropertyInfo[] props = t.GetProperties();
                 foreach (PropertyInfo p in props)
                 {
@@ -298,8 +293,7 @@ namespace WebRank
         public void FetchPreferences()
         {
             clsPreference objPreference = new clsPreference();
-            DataTable dt = new DataTable();
-            dt = objPreference.PreferenceList();
+            DataTable dt = objPreference.PreferenceList();
             if (dt.Rows.Count > 0)
             {
                 this.MaxPagesToParse = Convert.ToInt32(dt.Rows[0]["intMaxPagesToSearch"]);
@@ -324,10 +318,10 @@ namespace WebRank
             if (dgvSearchEngine.Columns[e.ColumnIndex].Name.ToLower() == "seicon")
             {
 
-                if (File.Exists(Convert.ToString(clsAppConfig.SearchEngineIcon + dgvSearchEngine.Rows[e.RowIndex].Cells["iconname"].Value)))
+                if (File.Exists(clsAppConfig.SearchEngineIcon + dgvSearchEngine.Rows[e.RowIndex].Cells["iconname"].Value))
                 {
 
-                    e.Value = new Bitmap(Convert.ToString(clsAppConfig.SearchEngineIcon + dgvSearchEngine.Rows[e.RowIndex].Cells["iconname"].Value));
+                    e.Value = new Bitmap(clsAppConfig.SearchEngineIcon + dgvSearchEngine.Rows[e.RowIndex].Cells["iconname"].Value);
 
                 }
                 else
@@ -359,15 +353,14 @@ namespace WebRank
             if (cboProject.SelectedIndex > 0)
             {
                 this.ProjectID = Convert.ToInt32(cboProject.SelectedValue);
-                DataTable dt = new DataTable();
                 clsProject objpro = new clsProject();
                 objpro.ProjectID = Convert.ToInt32(cboProject.SelectedValue);
-                dt = objpro.ProjectList();
+                DataTable dt = objpro.ProjectList();
                 if (dt.Rows.Count > 0)
                 {
                     lblProjectURL.Text = Convert.ToString(dt.Rows[0]["strDomainname"]);
                 }
-                this.BindKeywords(Convert.ToInt32(cboProject.SelectedValue.ToString()));
+                this.BindKeywords(Convert.ToInt32(cboProject.SelectedValue));
             }
             else
             {
@@ -389,8 +382,7 @@ namespace WebRank
                 clsProjectKeywords objKeyword = new clsProjectKeywords();
                 objKeyword.ProjectID = this.ProjectID;
 
-                DataTable dt = new DataTable();
-                dt = objKeyword.FetchKeywordsByProject();
+                DataTable dt = objKeyword.FetchKeywordsByProject();
 
                 if (dt.Rows.Count > 0)
                 {

@@ -55,8 +55,7 @@ namespace WebRank
         {
             clsProject objProject = new clsProject();
             objProject.ProjectID = PID;
-            DataTable dtblProject = new DataTable();
-            dtblProject = objProject.ProjectList();
+            DataTable dtblProject = objProject.ProjectList();
             // If no row comes back, the input box is not opened.
             if (dtblProject.Rows.Count > 0)
             {
@@ -158,8 +157,6 @@ namespace WebRank
                     {
                         RefreshProjects();
                     }
-                    frmHome objfrmHome = new frmHome();
-                    
                 }
                 else if (value == -1)
                 {

@@ -49,9 +49,8 @@ namespace WebRank
         public void BindProjects() 
         {
             clsProject objBLLProject = new clsProject();
-            DataTable dtProject     = new DataTable();
             objBLLProject.ProjectID = 0;
-            dtProject               = objBLLProject.FetchProjectList();
+            DataTable dtProject     = objBLLProject.FetchProjectList();
             if (dtProject.Rows.Count > 0)
             {
                 this.cboProject.DataSource      = dtProject;
@@ -69,7 +68,6 @@ namespace WebRank
             if (this.cboProject.SelectedIndex > 0)
             {
                 clsProjectKeywords objBLLPK = new clsProjectKeywords();
-                DataTable dt                = new DataTable();
                 objBLLPK.ProjectID          = Convert.ToInt32(cboProject.SelectedValue);
                 this.dgvProjectKeyword.DataSource = objBLLPK.ProjectKeywordList();
             }
@@ -137,8 +135,7 @@ namespace WebRank
         {
             clsProjectKeywords objBLLPK = new clsProjectKeywords();
             objBLLPK.KeywordID          = KID;
-            DataTable dt                = new DataTable();
-            dt                          = objBLLPK.ProjectKeywordList();
+            DataTable dt                = objBLLPK.ProjectKeywordList();
             if (dt.Rows.Count > 0)
             {
                 this.gbAddKeyword.Visible   = true;
@@ -292,13 +289,13 @@ namespace WebRank
         private void btnBrowse_Click(object sender, EventArgs e)
         {
             OpenFileDialog fdlg = new OpenFileDialog();
-            fdlg.InitialDirectory = Application.ExecutablePath.ToString();
+            fdlg.InitialDirectory = Application.ExecutablePath;
             fdlg.Filter = "CSV files (*.csv)|*.csv";
             fdlg.FilterIndex = 1;
             fdlg.RestoreDirectory = true;
             if (fdlg.ShowDialog() == DialogResult.OK)
             {
-                this.txtFiletoImport.Text = fdlg.FileName.ToString();
+                this.txtFiletoImport.Text = fdlg.FileName;
             }
         }
 
@@ -322,11 +319,11 @@ namespace WebRank
                     DataTable dt = this.LoadCSV(-1).Tables[0];
                     objBLLPK.KeywordID = 0;
                     objBLLPK.ProjectID = Convert.ToInt32(cboProject.SelectedValue);
-                    objBLLPK.Keyword = Convert.ToString(dt.Columns[0].ColumnName);
+                    objBLLPK.Keyword = dt.Columns[0].ColumnName;
                     RS = objBLLPK.KeywordAddEdit();
                     if (RS == -1)
                     {
-                        duplicateList = duplicateList + Convert.ToString(dt.Columns[0].ColumnName) + ", ";
+                        duplicateList = duplicateList + dt.Columns[0].ColumnName + ", ";
                     }
 
                     for (int i = 0; i < dt.Rows.Count; i++)
@@ -368,8 +365,8 @@ namespace WebRank
             {
                 this.fileCSV = this.txtFiletoImport.Text;
                 FileInfo fi = new FileInfo(this.fileCSV);
-                this.dirCSV = fi.DirectoryName.ToString();
-                this.FileNameCSV = fi.Name.ToString(); 
+                this.dirCSV = fi.DirectoryName;
+                this.FileNameCSV = fi.Name;
             }
         }
 

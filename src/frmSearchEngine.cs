@@ -200,9 +200,9 @@ namespace WebRank
         {
             if (dgvSearchEngine.Columns[e.ColumnIndex].Name.ToLower() == "seicon")
             {
-                if (File.Exists(Convert.ToString(clsAppConfig.SearchEngineIcon + dgvSearchEngine.Rows[e.RowIndex].Cells["iconname"].Value)))
+                if (File.Exists(clsAppConfig.SearchEngineIcon + dgvSearchEngine.Rows[e.RowIndex].Cells["iconname"].Value))
                 {
-                    e.Value = new Bitmap(Convert.ToString(clsAppConfig.SearchEngineIcon + dgvSearchEngine.Rows[e.RowIndex].Cells["iconname"].Value));
+                    e.Value = new Bitmap(clsAppConfig.SearchEngineIcon + dgvSearchEngine.Rows[e.RowIndex].Cells["iconname"].Value);
                 }
                 else
                 {
