@@ -376,7 +376,7 @@ namespace WebRank
             bool flg = false;
             for (int i = 0; i < dgvProjectKeyword.Rows.Count; i++)
             {
-                if (Convert.ToInt16(dgvProjectKeyword.Rows[i].Cells[0].Value) == 1)
+                if (Convert.ToInt16(dgvProjectKeyword.Rows[i].Cells["KeywordDelete"].Value) == 1)
                 {
                     flg = true;
                     clsProjectKeywords objBLLPK = new clsProjectKeywords();
@@ -412,7 +412,7 @@ namespace WebRank
         {
             for (int i = 0; i < dgvProjectKeyword.Rows.Count; i++)
             {
-                dgvProjectKeyword.Rows[i].Cells[0].Value = true;
+                dgvProjectKeyword.Rows[i].Cells["KeywordDelete"].Value = true;
             }
         }
 
