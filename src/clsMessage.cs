@@ -1,5 +1,5 @@
 /*
- * Shared message texts that the project form shows in its message boxes. Being const, they are
+ * Shared message texts that the screens show in their message boxes. Being const, they are
  * copied into the calling code at compile time.
  */
 namespace WebRank

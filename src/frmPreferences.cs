@@ -24,11 +24,11 @@ namespace WebRank
                 if (objPreference.PreferenceAddEdit() > 0)
                 {
                     BindPreferences();
-                    MessageBox.Show("Record has been saved successfully.", "Record Saved Successfully", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(clsMessage.RecordSavedSuccess, "Record Saved Successfully", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
-                    MessageBox.Show("There was some Techinical issue while saving your Record.", "Technical Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(clsMessage.SavingTechnicalError, "Technical Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

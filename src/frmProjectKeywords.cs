@@ -126,7 +126,7 @@ namespace WebRank
             }
             else
             {
-                MessageBox.Show("There was some Techinical issue while deleting your Record.");
+                MessageBox.Show(clsMessage.DeletingTechnicalError);
             }
         }
 
@@ -218,7 +218,7 @@ namespace WebRank
                 {
                     this.BindKeywords();
                     this.ResetControls();
-                    MessageBox.Show("Record has been saved successfully.", "Record Saved Successfully", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(clsMessage.RecordSavedSuccess, "Record Saved Successfully", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
@@ -228,7 +228,7 @@ namespace WebRank
                     }
                     else
                     {
-                        MessageBox.Show("There was some Techinical issue while saving your Record.", "Technical Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(clsMessage.SavingTechnicalError, "Technical Problem", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
